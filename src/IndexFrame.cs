@@ -72,7 +72,7 @@ namespace JalvoTra
             var strResponseValue = "";
             try
             {
-                response = restClient.MakeRequest("", out strResponseValue);
+                response = restClient.MakeRequest("", ref strResponseValue);
             }
             catch (Exception error)
             {

@@ -398,6 +398,15 @@ namespace JalvoTra
         public String title = "";
     }
     
+    public class Wholesalers
+    {
+        public String id = "";
+        public String name = "";
+        public String productNumber = "";
+        public String availability = "";
+        public String lastModifiedDate = "";
+    }
+
     public class WebSites
     {
         public String id = "";

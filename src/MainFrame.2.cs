@@ -514,6 +514,8 @@ namespace JalvoTra
                         fileStream.Flush();
                         fileStream.Close();
                     }
+
+                    response.Close();
                 }
                 catch (Exception ex)
                 {

@@ -242,7 +242,9 @@ namespace JalvoTra
                 HttpWebResponse response = client.MakeRequestReturnResponse("");
                 Stream stream = response.GetResponseStream();
 
-                cover = Image.FromStream(stream);
+                // Kopie des Bildes, damit die Antwort geschlossen und die Verbindung frei wird
+                cover = new Bitmap(Image.FromStream(stream));
+                response.Close();
             }
             catch (Exception)    // Falls es zu einem Fehler kommt, z.b. weil das Cover nicht verfügbar ist, stattdessen einen anderen Fallback zeigen
             {
@@ -263,6 +265,231 @@ namespace JalvoTra
             // thread.
             pictureBox_detail_cover.Image = cover;
             pictureBox_detail_cover.Refresh();
+        }
+
+        /// <summary>
+        /// Zeigt den Titel der doppelt geklickten Trefferzeile in der Titeldetailansicht und seinen
+        /// Verlag in der Verlagdetailansicht
+        /// </summary>
+        private void search_dataGridView_onDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            // Ein Doppelklick auf die Kopfzeile zeigt keinen Titel
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+
+            JsonDataContainerDetail detail;
+
+            // Titeldaten über die ISBN der Zeile (Spalte 0) abfragen
+            try
+            {
+                detail = getTitleDetail(dataGridView_search_results[0, e.RowIndex].Value.ToString());
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Ein Fehler ist aufgetreten:\n\n" + ex.Message, "Fehler");
+                return;
+            }
+
+            // Kopfdaten: Felder, die der Titel nicht hat, bleiben "-"
+            initTitleDetailViewPage();
+            currentlyShownISBN = "";
+            currentlyShownID = detail.id;
+            currentPublisherMVBID = "";
+
+            if (detail.titles.Length > 0)
+            {
+                label_detail_title.Text = detail.titles[0].title;
+                label_detail_subTitle.Text = detail.titles[0].subtitle;
+            }
+
+            label_detail_authors.Text = string.Join(", ", detail.contributors.Select(c => string.Format("{0} {1}", c.firstName, c.lastName)).ToArray());
+
+            foreach (Prices price in detail.prices)
+            {
+                if (price.currency.Equals("EUR") && price.country.Equals("DE"))
+                {
+                    label_detail_priceEURD.Text = string.Format("{0} EUR (DE)", price.value);
+                }
+                if (price.currency.Equals("EUR") && price.country.Equals("AT"))
+                {
+                    label_detail_priceEURA.Text = string.Format("{0} EUR (AT)", price.value);
+                }
+                if (price.currency.Equals("CHF"))
+                {
+                    label_detail_priceCHF.Text = string.Format("{0} CHF", price.value);
+                }
+            }
+
+            // Identifier type "15" ist die ISBN-13
+            Identifiers isbn13 = detail.identifiers.FirstOrDefault(i => i.type.Equals("15"));
+            if (isbn13 != null)
+            {
+                label_detail_ISBN.Text = isbn13.value;
+                currentlyShownISBN = isbn13.value.Replace("-", "");
+            }
+
+            // Publisher type "01" ist der Verlag
+            Publishers mainPublisher = detail.publishers.FirstOrDefault(p => p.type.Equals("01"));
+            if (mainPublisher != null)
+            {
+                label_detail_publisher.Text = mainPublisher.name;
+                currentPublisherMVBID = mainPublisher.publisherId;
+            }
+
+            if (!detail.form.type.Equals(""))
+            {
+                label_detail_produktform.Text = codeList_007_productform.getCodeListValue(detail.form.type);
+            }
+            if (!detail.form.height.Equals(""))
+            {
+                label_detail_height.Text = string.Format("{0} mm", detail.form.height);
+            }
+            if (!detail.form.width.Equals(""))
+            {
+                label_detail_width.Text = string.Format("{0} mm", detail.form.width);
+            }
+            if (!detail.form.weight.Equals(""))
+            {
+                label_detail_weight.Text = string.Format("{0} g", detail.form.weight);
+            }
+            if (!detail.extent.pages.Equals(""))
+            {
+                label_detail_pages.Text = string.Format("{0} Seiten", detail.extent.pages);
+            }
+
+            // Verlagdetailansicht leeren und mit dem Verlag des Titels füllen
+            initPublisherDetailPage();
+            getPublisherDetail(currentPublisherMVBID);
+
+            // Cover nicht blockierend laden
+            BackgroundWorker coverWorker = new BackgroundWorker();
+            coverWorker.DoWork += getCoverAsyncDoWork;
+            coverWorker.RunWorkerCompleted += getCoverAsyncCompleted;
+            coverWorker.RunWorkerAsync();
+
+            // Unterreiter füllen: je Zeile die Zellen und ihre Links ("" = kein Link)
+            List<string[]> rows = new List<string[]>();
+            List<string[]> links = new List<string[]>();
+            foreach (Contributors c in detail.contributors)
+            {
+                rows.Add(new string[] { codeList_017_contributorRole.getCodeListValue(c.type), string.Format("{0} {1}", c.firstName, c.lastName), c.biographicalNote });
+                links.Add(new string[] { "", "AU", "" });
+            }
+            showDetailTable(tabPage_detail_contributors, new string[] { "Rolle", "Name", "Biografie" }, new int[] { 160, 200, 420 }, new bool[] { false, true, true }, rows, links);
+
+            rows = new List<string[]>();
+            links = new List<string[]>();
+            foreach (Publishers p in detail.publishers)
+            {
+                rows.Add(new string[] { p.type, p.name, p.publisherId });
+                links.Add(new string[] { "", "VL", "" });
+            }
+            showDetailTable(tabPage_detail_publisher, new string[] { "Rolle", "Name", "VALRIVIK-Kennnummer" }, new int[] { 80, 400, 200 }, new bool[] { false, true, false }, rows, links);
+
+            rows = new List<string[]>();
+            links = new List<string[]>();
+            foreach (Texts t in detail.texts)
+            {
+                rows.Add(new string[] { codeList_MediaData.getCodeListValue(t.type), codeList_074_language.getCodeListValue(t.language), t.value });
+                links.Add(new string[] { "", "", "" });
+            }
+            showDetailTable(tabPage_detail_text, new string[] { "Typ", "Sprache", "Text" }, new int[] { 140, 100, 540 }, new bool[] { false, false, true }, rows, links);
+
+            rows = new List<string[]>();
+            links = new List<string[]>();
+            foreach (Prices p in detail.prices)
+            {
+                rows.Add(new string[] { p.type, p.currency, p.country, p.value, p.taxRate, p.fixedRetailPrice, p.validFrom, p.validUntil });
+                links.Add(new string[] { "", "", "", "", "", "", "", "" });
+            }
+            showDetailTable(tabPage_detail_prices, new string[] { "Typ", "Währung", "Land", "Preis", "Steuersatz", "Preisbindung", "gültig ab", "gültig bis" }, new int[] { 50, 60, 50, 70, 80, 90, 150, 150 }, new bool[] { false, false, false, false, false, false, false, false }, rows, links);
+
+            rows = new List<string[]>();
+            links = new List<string[]>();
+            foreach (Identifiers i in detail.identifiers)
+            {
+                rows.Add(new string[] { codeList_005_identifier.getCodeListValue(i.type), i.value });
+                links.Add(new string[] { "", "" });
+            }
+            showDetailTable(tabPage_detail_identifiers, new string[] { "Typ", "Nummer" }, new int[] { 200, 300 }, new bool[] { false, false }, rows, links);
+
+            rows = new List<string[]>();
+            links = new List<string[]>();
+            rows.Add(new string[] { codeList_065_availability.getCodeListValue(detail.availability), codeList_064_publishingStatus.getCodeListValue(detail.publishingStatus), detail.publicationDate, detail.createdDate, detail.lastModifiedDate });
+            links.Add(new string[] { "", "", "", "", "" });
+            showDetailTable(tabPage_detail_productstatus, new string[] { "Lieferbarkeit", "Status", "Erscheinungsdatum", "Angelegt", "Geändert" }, new int[] { 200, 160, 130, 130, 130 }, new bool[] { true, true, false, false, false }, rows, links);
+
+            // Schlagworte (Schema "20") werden als Suchlinks gezeigt
+            rows = new List<string[]>();
+            links = new List<string[]>();
+            foreach (Classifications c in detail.classifications)
+            {
+                rows.Add(new string[] { codeList_027_subjectIdentifier.getCodeListValue(c.type), c.code, c.value });
+                links.Add(new string[] { "", "", c.type.Equals("20") ? "SW" : "" });
+            }
+            showDetailTable(tabPage_detail_productclassification, new string[] { "Schema", "Code", "Wert" }, new int[] { 200, 100, 480 }, new bool[] { false, false, true }, rows, links);
+
+            rows = new List<string[]>();
+            links = new List<string[]>();
+            foreach (MediaFiles m in detail.mediaFiles)
+            {
+                rows.Add(new string[] { codeList_MediaData.getCodeListValue(m.type), codeList_038_mediaFileType.getCodeListValue(m.format), codeList_037_mediaFileFormat.getCodeListValue(m.linkType), m.value });
+                links.Add(new string[] { "", "", "", "DOWNLOAD" });
+            }
+            showDetailTable(tabPage_detail_mmos, new string[] { "Typ", "Dateityp", "Format", "Adresse" }, new int[] { 120, 160, 60, 440 }, new bool[] { false, false, false, true }, rows, links);
+
+            rows = new List<string[]>();
+            links = new List<string[]>();
+            foreach (Collections c in detail.collections)
+            {
+                rows.Add(new string[] { c.master.title, c.sequence });
+                links.Add(new string[] { "RH", "" });
+            }
+            showDetailTable(tabPage_detail_series, new string[] { "Reihe / Hierarchie", "Band" }, new int[] { 500, 100 }, new bool[] { true, false }, rows, links);
+
+            rows = new List<string[]>();
+            links = new List<string[]>();
+            foreach (Wholesalers w in detail.wholesalers)
+            {
+                rows.Add(new string[] { w.name, w.productNumber, w.availability, w.lastModifiedDate });
+                links.Add(new string[] { "", "", "", "" });
+            }
+            showDetailTable(tabPage_detail_uhm, new string[] { "Barsortiment", "Nummer", "Lieferbarkeit", "Geändert" }, new int[] { 200, 150, 250, 150 }, new bool[] { false, false, true, false }, rows, links);
+
+            tabControl.SelectedTab = tabPage_details;
+        }
+
+        /// <summary>
+        /// Ersetzt den Inhalt eines Unterreiters durch eine Tabelle mit fetter Kopfzeile
+        /// </summary>
+        /// <param name="tabPage">Unterreiter der Titeldetailansicht</param>
+        /// <param name="header">Spaltenüberschriften</param>
+        /// <param name="rows">Zellen je Zeile</param>
+        /// <param name="links">Linkart je Zelle (z.B. "AU"), "" für Text</param>
+        private void showDetailTable(TabPage tabPage, string[] header, int[] columnWidth, bool[] columnWordWrap, List<string[]> rows, List<string[]> links)
+        {
+            string[,] data = new string[header.Length, rows.Count + 1];
+            Font[,] font = new Font[header.Length, rows.Count + 1];
+            string[,] hyperlinkValue = new string[header.Length, rows.Count + 1];
+
+            for (int x = 0; x < header.Length; x++)
+            {
+                data[x, 0] = header[x];
+                font[x, 0] = listItemDefaultFontBold;
+                hyperlinkValue[x, 0] = "";
+
+                for (int y = 0; y < rows.Count; y++)
+                {
+                    data[x, y + 1] = rows[y][x];
+                    font[x, y + 1] = listItemDefaultFontRegular;
+                    hyperlinkValue[x, y + 1] = links[y][x];
+                }
+            }
+
+            tabPage.Controls.Clear();
+            tabPage.Controls.AddRange(arrangeDataInTable(data, font, hyperlinkValue, columnWidth, columnWordWrap, 5, 5, 0, 0).ToArray());
         }
 
         /// <summary>
@@ -592,8 +819,13 @@ namespace JalvoTra
                     return;
                 }
 
+                // Ein Block je Titel, jeder nur mit den Werten seines Titels
+                StringWriter blocks = new StringWriter();
+
                 for (int i = 0; i < ISBNs.Count; i++)
                 {
+                    isbn = title = subtitle = authors = publisher = pages = dimensions = weight = productForm = bindingForm = price = "";
+
                     // ISBN
                     for (int j = 0; j < titleInfoList[i].identifiers.Length; j++)
                     {
@@ -635,8 +867,7 @@ namespace JalvoTra
                     if (!titleInfoList[i].extent.pages.Equals(""))
                     {
                         // Pages, dimensions, weight, form and binding are set only when the API
-                        // value is non-empty. An empty value leaves the variable at what it held
-                        // before.
+                        // value is non-empty. An empty value leaves the field empty.
                         pages = string.Format("{0} S.", titleInfoList[i].extent.pages);
                     }
 
@@ -687,6 +918,20 @@ namespace JalvoTra
                     }
 
                     price = string.Join(", ", tempPriceList.ToArray());
+
+                    blocks.WriteLine("");
+                    blocks.WriteLine(string.Format("       ISBN-13 : {0}", isbn));
+                    blocks.WriteLine(string.Format("         Titel : {0}", title));
+                    blocks.WriteLine(string.Format("    Untertitel : {0}", subtitle));
+                    blocks.WriteLine(string.Format("     Autor(en) : {0}", authors));
+                    blocks.WriteLine(string.Format("        Verlag : {0}", publisher));
+                    blocks.WriteLine(string.Format("        Seiten : {0}", pages));
+                    blocks.WriteLine(string.Format("          Maße : {0}", dimensions));
+                    blocks.WriteLine(string.Format("       Gewicht : {0}", weight));
+                    blocks.WriteLine(string.Format("    Produkttyp : {0}", productForm));
+                    blocks.WriteLine(string.Format("    Einbandart : {0}", bindingForm));
+                    blocks.WriteLine(string.Format("         Preis : {0}", price));
+                    blocks.WriteLine("");
                 }
 
                 // Datei schreiben
@@ -696,22 +941,7 @@ namespace JalvoTra
                     FileStream outStream = new FileStream(saveFileDialog.FileName, FileMode.Create);
                     StreamWriter sWriter = new StreamWriter(outStream);
 
-                    for (int i = 0; i < ISBNs.Count; i++)
-                    {
-                        sWriter.WriteLine("");
-                        sWriter.WriteLine(string.Format("       ISBN-13 : {0}", isbn));
-                        sWriter.WriteLine(string.Format("         Titel : {0}", title));
-                        sWriter.WriteLine(string.Format("    Untertitel : {0}", subtitle));
-                        sWriter.WriteLine(string.Format("     Autor(en) : {0}", authors));
-                        sWriter.WriteLine(string.Format("        Verlag : {0}", publisher));
-                        sWriter.WriteLine(string.Format("        Seiten : {0}", pages));
-                        sWriter.WriteLine(string.Format("          Maße : {0}", dimensions));
-                        sWriter.WriteLine(string.Format("       Gewicht : {0}", weight));
-                        sWriter.WriteLine(string.Format("    Produkttyp : {0}", productForm));
-                        sWriter.WriteLine(string.Format("    Einbandart : {0}", bindingForm));
-                        sWriter.WriteLine(string.Format("         Preis : {0}", price));
-                        sWriter.WriteLine("");
-                    }
+                    sWriter.Write(blocks.ToString());
 
                     // The writer is flushed before closing so that buffered lines reach the file.
                     sWriter.Flush();
@@ -784,7 +1014,7 @@ namespace JalvoTra
                 // The call uses 20 pixels per module, a black-on-white code, and the bundled logo
                 // at 90 percent icon size with a border width of 3. The logo file must exist under
                 // bin.
-                Bitmap bitmap = code.GetGraphic(20, Color.Black, Color.White, (Bitmap)System.Drawing.Image.FromFile(Application.StartupPath + "\\bin\\qrcode_buchhandel_image.png"), 90, 3);
+                Bitmap bitmap = code.GetGraphic(20, Color.Black, Color.White, (Bitmap)System.Drawing.Image.FromFile(Application.StartupPath + "/bin/qrcode_buchhandel_image.png"), 90, 3);
                 // Without an explicit format, Bitmap.Save writes PNG data even when the file name
                 // ends in .svg.
                 bitmap.Save(pathAndFileName);
