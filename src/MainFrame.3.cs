@@ -1012,9 +1012,9 @@ namespace JalvoTra
                 QRCode code = new QRCode(codeData);
 
                 // The call uses 20 pixels per module, a black-on-white code, and the bundled logo
-                // at 90 percent icon size with a border width of 3. The logo file must exist under
-                // bin.
-                Bitmap bitmap = code.GetGraphic(20, Color.Black, Color.White, (Bitmap)System.Drawing.Image.FromFile(Application.StartupPath + "/bin/qrcode_buchhandel_image.png"), 90, 3);
+                // at 15 percent of the code's width with a border width of 3. The logo file must
+                // exist under bin.
+                Bitmap bitmap = code.GetGraphic(20, Color.Black, Color.White, (Bitmap)System.Drawing.Image.FromFile(Application.StartupPath + "/bin/qrcode_buchhandel_image.png"), 15, 3);
                 // Without an explicit format, Bitmap.Save writes PNG data even when the file name
                 // ends in .svg.
                 bitmap.Save(pathAndFileName);

@@ -80,9 +80,14 @@ namespace JalvoTra.Tests
                 Assert.Empty(program.Messages.Where(m => m.StartsWith("Ein Fehler")));
                 foreach (string isbn in new[] { "9783980300063", "9783980300087" })
                 {
-                    using (Image image = Image.FromFile(Path.Combine(program.Folder, isbn + ".png")))
+                    using (Bitmap image = (Bitmap)Image.FromFile(Path.Combine(program.Folder, isbn + ".png")))
                     {
-                        Assert.True(image.Width > 100 && image.Width == image.Height);
+                        // the quiet zone is white, the finder pattern behind it black; the logo
+                        // placeholder (white) covers the middle
+                        Assert.Equal(image.Width, image.Height);
+                        Assert.Equal(Color.White.ToArgb(), image.GetPixel(40, 40).ToArgb());
+                        Assert.Equal(Color.Black.ToArgb(), image.GetPixel(90, 90).ToArgb());
+                        Assert.Equal(Color.White.ToArgb(), image.GetPixel(image.Width / 2, image.Height / 2).ToArgb());
                     }
                 }
             }
