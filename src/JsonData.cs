@@ -400,7 +400,6 @@ namespace JalvoTra
     
     public class Wholesalers
     {
-        public String id = "";
         public String name = "";
         public String productNumber = "";
         public String availability = "";
