@@ -18,9 +18,7 @@ namespace JalvoTra.Tests
                 Assert.Contains("Die Zugangsdaten wurden gespeichert.\nSie werden beim nächsten Programmstart verwendet.", program.Messages);
                 Assert.Equal("", program.Get<string>("statefullAccessToken"));
 
-                ProgramDriver.Run(() => program.Frame.Dispose());
-                program.Messages.Clear();
-                program.Start();
+                program.Restart();
 
                 Assert.Contains("Sie wurden erfolgreich eingeloggt.", program.Messages);
                 Assert.NotEqual("", program.Get<string>("statefullAccessToken"));
@@ -33,21 +31,13 @@ namespace JalvoTra.Tests
             using (ProgramDriver program = new ProgramDriver())
             {
                 program.StartLoggedIn();
-                ProgramDriver.Run(() => program.Frame.Dispose());
-                program.Messages.Clear();
-
-                program.Start("falscher-schluessel");
+                program.Restart("falscher-schluessel");
                 Assert.Equal(new[] { "Ein Fehler ist aufgetreten:\n\nDas eingegebene Passwort ist nicht korrekt." }, program.Messages);
                 Assert.Equal("", program.Get<string>("statefullAccessToken"));
 
-                ProgramDriver.Run(() => program.Frame.Dispose());
-                program.Messages.Clear();
-                program.Start();
+                program.Restart();
                 program.SaveAccessData(ProgramDriver.Account, "falsch");
-                ProgramDriver.Run(() => program.Frame.Dispose());
-                program.Messages.Clear();
-
-                program.Start();
+                program.Restart();
                 Assert.StartsWith("Ein Fehler ist aufgetreten:\n\n", program.Messages[program.Messages.Count - 1]);
                 Assert.Contains("401", program.Messages[program.Messages.Count - 1]);
             }

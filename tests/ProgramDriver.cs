@@ -9,7 +9,6 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using CatalogueApi;
-using JalvoTra;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -118,9 +117,18 @@ namespace JalvoTra.Tests
         {
             Start();
             SaveAccessData(Account, Password);
+            Restart();
+        }
+
+        /// <summary>
+        /// Drops the running program without closing it (no logout) and starts it anew, with the
+        /// messages of the new start only.
+        /// </summary>
+        public void Restart(string key = Key)
+        {
             Run(() => Frame.Dispose());
             Messages.Clear();
-            Start();
+            Start(key);
         }
 
         /// <summary>
@@ -168,11 +176,6 @@ namespace JalvoTra.Tests
         public T Get<T>(string name)
         {
             return (T)typeof(MainFrame).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Frame);
-        }
-
-        public void Set(string name, object value)
-        {
-            typeof(MainFrame).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Frame, value);
         }
 
         /// <summary>

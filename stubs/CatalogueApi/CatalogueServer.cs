@@ -97,7 +97,6 @@ namespace CatalogueApi
                 }
             }
 
-            JObject title = path.Length > 1 ? findTitle(path[1]) : null;
             JToken result = null;
 
             switch (path[0])
@@ -110,7 +109,7 @@ namespace CatalogueApi
                     result = search(query);
                     break;
                 case "product":
-                    result = title;
+                    result = findTitle(path[1]);
                     break;
                 case "publisher":
                     result = catalogue["publishers"].FirstOrDefault(p => (string)p["valrivikId"] == path[1]);
@@ -119,6 +118,7 @@ namespace CatalogueApi
                     result = index(path[1], path.Length > 2 ? path[2] : "");
                     break;
                 case "cover":
+                    JObject title = findTitle(path[1]);
                     if (title != null && (bool)title["cover"])
                     {
                         answer(context, 200, "image/jpeg", drawImage(value(title, "titles[0].title"), ImageFormat.Jpeg));
