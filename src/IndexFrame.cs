@@ -27,6 +27,9 @@ namespace JalvoTra
             this.textBox = textBox;
             this.Text = formTitle;
             timerRequest = new Timer();
+            // Like timerRefreshForm, this timer's Elapsed runs on the form's thread, which reading
+            // the search box and showing the error box in timerRequest_Elapsed need.
+            timerRequest.SynchronizingObject = this;
             timerRequest.Interval = 2000; // 2 Sekunden
             timerRequest.Elapsed += this.timerRequest_Elapsed;
             timerRequest.Start();
@@ -93,8 +96,18 @@ namespace JalvoTra
                 MissingMemberHandling = MissingMemberHandling.Ignore,
                 NullValueHandling = NullValueHandling.Ignore
             };
-            // Unknown fields are skipped, and JSON nulls leave the field defaults in place.
-            jsonDataContainerIndex = JsonConvert.DeserializeObject<JsonDataContainerIndex>(strResponseValue, jsonSerializerSettings);
+            // Unknown fields are skipped, and JSON nulls leave the field defaults in place. A body
+            // that is no JSON array shows the error like a failed request.
+            try
+            {
+                jsonDataContainerIndex = JsonConvert.DeserializeObject<JsonDataContainerIndex>(strResponseValue, jsonSerializerSettings);
+            }
+            catch (Exception error)
+            {
+                MessageBox.Show("Ein Fehler ist aufgetreten:\n\n" + error.Message, "Fehler");
+                requestInProgress = false;
+                return;
+            }
             
             // Benachrichtige, das gerade keine Anfrage mehr läuft
             requestInProgress = false;
@@ -149,7 +162,8 @@ namespace JalvoTra
 
         private void index_dataGridView_onDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (index_dataGridView.SelectedRows.Count <= 0)
+            // A row without a value writes nothing.
+            if (index_dataGridView.SelectedRows.Count <= 0 || index_dataGridView.SelectedRows[0].Cells[0].Value == null)
                 return;
 
             this.textBox.Text = index_dataGridView.SelectedRows[0].Cells[0].Value.ToString();

@@ -469,7 +469,7 @@ namespace JalvoTra
             if (e.Link.Name.Trim().Equals("DOWNLOAD", StringComparison.CurrentCultureIgnoreCase))
             {
                 RestClient client;
-                HttpWebResponse response;
+                HttpWebResponse response = null;
                 Stream stream;
 
                 String dump = "";
@@ -514,12 +514,17 @@ namespace JalvoTra
                         fileStream.Flush();
                         fileStream.Close();
                     }
-
-                    response.Close();
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show("Ein Fehler ist aufgetreten:\n\n" + ex.Message, "Fehler");
+                }
+                finally
+                {
+                    if (response != null)
+                    {
+                        response.Close();
+                    }
                 }
 
                 this.richTextBox_debug_rawData.AppendText("Request:\nEndpoint: " + client.EndPoint + "\nAccessToken: " + client.AccessToken + "\nContentType: " + client.ContentTypeString + "\nMethod: " + client.Method + "\n\n");
@@ -536,7 +541,7 @@ namespace JalvoTra
                 //Logout on VLB-API
                 RestClient client = new RestClient();
 
-                client.EndPoint = "http://api.vlb.de/api/v1/logout";
+                client.EndPoint = "https://api.vlb.de/api/v1/logout";
                 client.AccessToken = String.Format("Bearer {0}", this.statefullAccessToken);
                 client.ContentTypeString = "application/json";
                 client.Method = HttpVerb.GET;
@@ -684,7 +689,7 @@ namespace JalvoTra
 
             client = new RestClient();
 
-            client.EndPoint = String.Format("http://api.vlb.de/api/v1/products?page={3}&size={4}&sort={0}&direction={1}&search={2}&source={5}", this.sortField, this.sortDirection, searchString, this.page, this.amountOfTitlesShown, this.searchParam_database);
+            client.EndPoint = String.Format("https://api.vlb.de/api/v1/products?page={3}&size={4}&sort={0}&direction={1}&search={2}&source={5}", this.sortField, this.sortDirection, Uri.EscapeDataString(searchString), this.page, this.amountOfTitlesShown, this.searchParam_database);
             client.AccessToken = String.Format("Bearer {0}", this.statefullAccessToken);
             client.ContentTypeString = "application/json-short";
             client.Method = HttpVerb.GET;
@@ -733,7 +738,7 @@ namespace JalvoTra
 
                     double foo;
 
-                    if (Double.TryParse(dataFromServer.content[i].priceEurD.Replace(".", ","), out foo))
+                    if (Double.TryParse(dataFromServer.content[i].priceEurD, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out foo))
                     {
                         this.dataGridView_search_results[4, i].Value = foo.ToString("N2");
                     }
@@ -761,7 +766,7 @@ namespace JalvoTra
 
             client = new RestClient();
 
-            client.EndPoint = "http://api.vlb.de/api/v1/product/" + isbn.Replace("-", "") + "/isbn13";
+            client.EndPoint = "https://api.vlb.de/api/v1/product/" + isbn.Replace("-", "") + "/isbn13";
             client.AccessToken = String.Format("Bearer {0}", this.statefullAccessToken);
             client.ContentTypeString = "application/json";
             client.Method = HttpVerb.GET;

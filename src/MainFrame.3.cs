@@ -203,7 +203,9 @@ namespace JalvoTra
                 HttpWebResponse response = client.MakeRequestReturnResponse("");
                 Stream stream = response.GetResponseStream();
 
-                pictureBox_detail_cover.Image = Image.FromStream(stream);
+                // Kopie des Bildes, damit die Antwort geschlossen und die Verbindung frei wird
+                pictureBox_detail_cover.Image = new Bitmap(Image.FromStream(stream));
+                response.Close();
             }
             catch (Exception ex)    // Falls es zu einem Fehler kommt, z.b. weil das Cover nicht verfügbar ist, stattdessen einen anderen Fallback zeigen
             {
@@ -262,7 +264,11 @@ namespace JalvoTra
         private void getCoverAsyncCompleted(object sender, EventArgs e)
         {
             // Assigning the image here, in the completed handler, keeps control access on the UI
-            // thread.
+            // thread. The previous cover is disposed first.
+            if (pictureBox_detail_cover.Image != null && pictureBox_detail_cover.Image != cover)
+            {
+                pictureBox_detail_cover.Image.Dispose();
+            }
             pictureBox_detail_cover.Image = cover;
             pictureBox_detail_cover.Refresh();
         }
@@ -937,16 +943,18 @@ namespace JalvoTra
                 // Datei schreiben
                 try
                 {
-                    // FileMode.Create overwrites an existing file of the same name.
-                    FileStream outStream = new FileStream(saveFileDialog.FileName, FileMode.Create);
-                    StreamWriter sWriter = new StreamWriter(outStream);
+                    // FileMode.Create overwrites an existing file of the same name. The file is closed
+                    // on an error too.
+                    using (FileStream outStream = new FileStream(saveFileDialog.FileName, FileMode.Create))
+                    using (StreamWriter sWriter = new StreamWriter(outStream))
+                    {
+                        sWriter.Write(blocks.ToString());
 
-                    sWriter.Write(blocks.ToString());
-
-                    // The writer is flushed before closing so that buffered lines reach the file.
-                    sWriter.Flush();
-                    sWriter.Close();
-                    outStream.Close();
+                        // The writer is flushed before closing so that buffered lines reach the file.
+                        sWriter.Flush();
+                        sWriter.Close();
+                        outStream.Close();
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -972,21 +980,22 @@ namespace JalvoTra
                 try
                 {
                     // Any existing file is replaced, and the lines are written in the order of the
-                    // ISBN list.
-                    FileStream outStream = new FileStream(saveFileDialog.FileName, FileMode.Create);
-                    StreamWriter sWriter = new StreamWriter(outStream);
-
-                    for (int i = 0; i < ISBNs.Count; i++)
+                    // ISBN list. The file is closed on an error too.
+                    using (FileStream outStream = new FileStream(saveFileDialog.FileName, FileMode.Create))
+                    using (StreamWriter sWriter = new StreamWriter(outStream))
                     {
-                        // Each ISBN becomes one fixed-layout line. The two date placeholders use
-                        // the current time, once as 8 digits (yyyyMMdd) and once as 6 digits
-                        // (yyMMdd). Both come from separate DateTime.Now calls.
-                        sWriter.WriteLine(string.Format("B101          VD30800     VD{0}383{1} {2}EN0001ST*9999", DateTime.Now.ToString("yyyyMMdd"), DateTime.Now.ToString("yyMMdd"), ISBNs[i]));
-                    }
+                        for (int i = 0; i < ISBNs.Count; i++)
+                        {
+                            // Each ISBN becomes one fixed-layout line. The two date placeholders use
+                            // the current time, once as 8 digits (yyyyMMdd) and once as 6 digits
+                            // (yyMMdd). Both come from separate DateTime.Now calls.
+                            sWriter.WriteLine(string.Format("B101          VD30800     VD{0}383{1} {2}EN0001ST*9999", DateTime.Now.ToString("yyyyMMdd"), DateTime.Now.ToString("yyMMdd"), ISBNs[i]));
+                        }
 
-                    sWriter.Flush();
-                    sWriter.Close();
-                    outStream.Close();
+                        sWriter.Flush();
+                        sWriter.Close();
+                        outStream.Close();
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -1014,10 +1023,13 @@ namespace JalvoTra
                 // The call uses 20 pixels per module, a black-on-white code, and the bundled logo
                 // at 15 percent of the code's width with a border width of 3. The logo file must
                 // exist under bin.
-                Bitmap bitmap = code.GetGraphic(20, Color.Black, Color.White, (Bitmap)System.Drawing.Image.FromFile(Application.StartupPath + "/bin/qrcode_buchhandel_image.png"), 15, 3);
+                Bitmap logo = (Bitmap)System.Drawing.Image.FromFile(Application.StartupPath + "/bin/qrcode_buchhandel_image.png");
+                Bitmap bitmap = code.GetGraphic(20, Color.Black, Color.White, logo, 15, 3);
                 // Without an explicit format, Bitmap.Save writes PNG data even when the file name
                 // ends in .svg.
                 bitmap.Save(pathAndFileName);
+                bitmap.Dispose();
+                logo.Dispose();
             }
             catch (Exception ex)
             {

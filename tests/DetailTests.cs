@@ -39,6 +39,7 @@ namespace JalvoTra.Tests
                 Assert.Equal("AU", link(program.Get<TabPage>("tabPage_detail_contributors"), "Anna Berger").Links[0].Name);
                 Assert.Equal("RH", link(program.Get<TabPage>("tabPage_detail_series"), "Lindenbaum Erzählungen").Links[0].Name);
                 Assert.Contains(program.Get<TabPage>("tabPage_detail_productstatus").Controls.Cast<Control>(), c => c.Text == "Verfügbar");
+                Assert.Contains(program.Get<TabPage>("tabPage_detail_mmos").Controls.Cast<Control>(), c => c.Text == "Backcover");
                 Assert.Equal("Lindenbaum Verlag GmbH", program.Get<RichTextBox>("richTextBox_publisher_name").Text);
                 Assert.Equal("978-3-9802", program.Get<LinkLabel>("linkLabel_publisher_isbnPrefixes2").Text);
 

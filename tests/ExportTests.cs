@@ -101,7 +101,7 @@ namespace JalvoTra.Tests
                 program.StartLoggedIn();
                 program.Search("waterMarkTextBox_search_QuickSearch", "Krimi");
                 string debugText = program.Get<RichTextBox>("richTextBox_debug_rawData").Text;
-                Assert.Contains("Endpoint: http://api.vlb.de/api/v1/products?page=1&size=50&sort=score&direction=desc&search=Krimi&source=VLB", debugText);
+                Assert.Contains("Endpoint: https://api.vlb.de/api/v1/products?page=1&size=50&sort=score&direction=desc&search=Krimi&source=VLB", debugText);
                 Assert.Contains("  \"totalElements\": 3,", debugText);
                 Assert.DoesNotContain(program.Get<TabPage>("tabPage_debug"), program.Get<TabControl>("tabControl").TabPages.Cast<TabPage>());
 

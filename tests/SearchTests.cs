@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using JalvoTra.CodeLists;
 using Xunit;
@@ -20,6 +22,21 @@ namespace JalvoTra.Tests
                 int row = program.Column(0).IndexOf("9783980100014");
                 Assert.Equal(new[] { "Der stille Fluss", "Anna Berger", "Lindenbaum Verlag GmbH", "22,00", "pbook" }, new[] { 1, 2, 3, 4, 5 }.Select(c => program.Column(c)[row]));
                 Assert.Equal("Suche durchgeführt: 3 Treffer.", program.Get<ToolStripStatusLabel>("toolStripStatusLabel").Text);
+
+                // the price comes as "22.00" whatever the culture; an "&" stays within its field
+                CultureInfo culture = CultureInfo.CurrentCulture;
+                ProgramDriver.Run(() => Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US"));
+                try
+                {
+                    program.Search();
+                    Assert.Equal("22.00", program.Column(4)[program.Column(0).IndexOf("9783980100014")]);
+                }
+                finally
+                {
+                    ProgramDriver.Run(() => Thread.CurrentThread.CurrentCulture = culture);
+                }
+                program.Search("waterMarkTextBox_search_searchByAuthor", "", "waterMarkTextBox_search_searchBySubject", "", "waterMarkTextBox_search_searchByTitle", "Kochen & Backen");
+                Assert.Empty(program.Column(0));
             }
         }
 
@@ -100,6 +117,10 @@ namespace JalvoTra.Tests
                         return false;
                     }
                     listed = grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToList();
+                    // an entry without value shows as an empty row; a double-click on it writes nothing
+                    grid.Rows.Add();
+                    ProgramDriver.DoubleClickRow(grid, 1);
+                    Assert.True(form.Visible);
                     ProgramDriver.DoubleClickRow(grid, 0);
                     return true;
                 });

@@ -41,7 +41,7 @@ namespace JalvoTra.CodeLists
 			// Keys compare case-sensitively and Add throws on a duplicate, so each spelling must
 			// be unique and exact.
 			codes.Add("FRONTCOVER", "Cover");
-			codes.Add("Backcover", "Backcover");
+			codes.Add("BACKCOVER", "Backcover");
 			codes.Add("INLAYCOVER", "Umschlag");
 			codes.Add("INSIDE_VIEW", "Innenansicht");
 			codes.Add("TABLE_OF_CONTENT", "Register");
