@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using System.Net;
 using Newtonsoft.Json;
 using Timer = System.Timers.Timer;
 
@@ -71,11 +70,10 @@ namespace JalvoTra
             restClient.Method = HttpVerb.GET;
 
             // Mache die Anfrage an das VLB
-            HttpWebResponse response;
             var strResponseValue = "";
             try
             {
-                response = restClient.MakeRequest("", ref strResponseValue);
+                restClient.MakeRequest("", ref strResponseValue);
             }
             catch (Exception error)
             {
@@ -87,7 +85,7 @@ namespace JalvoTra
                 return;
             }
             
-            // Ergebnis muss in ein JSON-Array verwandelt werden, damit es von JSONDotNet gelesen werden kann
+            // Ergebnis muss in ein JSON-Array verwandelt werden, damit es von Json.NET gelesen werden kann
             strResponseValue = "{ \"content\": " + strResponseValue + " }";
 
             // Ergebnis zu JSON verwandeln und ins Extraobjekt jsonDataContainerIndex eintragen

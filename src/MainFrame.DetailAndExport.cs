@@ -9,10 +9,6 @@ using System.Windows.Forms;
 using JalvoTra.CodeLists;
 using Newtonsoft.Json;
 using QRCoder;
-using ComboBox = System.Windows.Forms.ComboBox;
-using ListBox = System.Windows.Forms.ListBox;
-using Label = System.Windows.Forms.Label;
-using LinkLabel = System.Windows.Forms.LinkLabel;
 
 namespace JalvoTra
 {
@@ -35,7 +31,6 @@ namespace JalvoTra
             }
 
             RestClient client;
-            HttpWebResponse response;
 
             // RAWdata Firmendetails
             string responseData = null;
@@ -52,7 +47,7 @@ namespace JalvoTra
             { 
                 // A failed request is only written to the debug box. The publisher fields are not
                 // touched in that case.
-                response = client.MakeRequest("", ref responseData);
+                client.MakeRequest("", ref responseData);
             }
             catch (Exception ex)
             {
@@ -652,11 +647,11 @@ namespace JalvoTra
                         {
                             // Without word wrap the cell stays one line high. The text is then
                             // shortened to the column width with a trailing "...".
-                            Size test = TextRenderer.MeasureText(data[x, y], richTextBox.Font, new Size(columnWidth[x], 1), TextFormatFlags.EndEllipsis);    // auch bei truncatedText "..." Errechnen
+                            Size lineSize = TextRenderer.MeasureText(data[x, y], richTextBox.Font, new Size(columnWidth[x], 1), TextFormatFlags.EndEllipsis);    // auch bei truncatedText "..." Errechnen
 
                             richTextBox.Text = truncateTextWithEllipsis(data[x, y], font[x, y], columnWidth[x]);
-                            richTextBox.MaximumSize = new Size(columnWidth[x], test.Height);
-                            richTextBox.Size = new Size(columnWidth[x], test.Height);
+                            richTextBox.MaximumSize = new Size(columnWidth[x], lineSize.Height);
+                            richTextBox.Size = new Size(columnWidth[x], lineSize.Height);
                         }
 
                         returnValueList.Add(richTextBox);
@@ -694,11 +689,11 @@ namespace JalvoTra
                         }
                         else
                         {
-                            Size test = TextRenderer.MeasureText(data[x, y], linkLabel.Font, new Size(columnWidth[x], 1), TextFormatFlags.EndEllipsis);    // auch bei truncatedText "..." Errechnen
+                            Size lineSize = TextRenderer.MeasureText(data[x, y], linkLabel.Font, new Size(columnWidth[x], 1), TextFormatFlags.EndEllipsis);    // auch bei truncatedText "..." Errechnen
 
                             linkLabel.Text = truncateTextWithEllipsis(data[x, y], font[x, y], columnWidth[x]);
-                            linkLabel.MaximumSize = new Size(columnWidth[x], test.Height);
-                            linkLabel.Size = new Size(columnWidth[x], test.Height);
+                            linkLabel.MaximumSize = new Size(columnWidth[x], lineSize.Height);
+                            linkLabel.Size = new Size(columnWidth[x], lineSize.Height);
                         }
 
                         returnValueList.Add(linkLabel);
@@ -1023,7 +1018,7 @@ namespace JalvoTra
                 // The call uses 20 pixels per module, a black-on-white code, and the bundled logo
                 // at 15 percent of the code's width with a border width of 3. The logo file must
                 // exist under bin.
-                Bitmap logo = (Bitmap)System.Drawing.Image.FromFile(Application.StartupPath + "/bin/qrcode_buchhandel_image.png");
+                Bitmap logo = (Bitmap)Image.FromFile(Application.StartupPath + "/bin/qrcode_buchhandel_image.png");
                 Bitmap bitmap = code.GetGraphic(20, Color.Black, Color.White, logo, 15, 3);
                 // Without an explicit format, Bitmap.Save writes PNG data even when the file name
                 // ends in .svg.

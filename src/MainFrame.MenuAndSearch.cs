@@ -472,7 +472,7 @@ namespace JalvoTra
                 HttpWebResponse response = null;
                 Stream stream;
 
-                String dump = "";
+                String contentType = "";
                 String fileend = "dat"; //default to generic file
 
                 System.Globalization.CultureInfo theCultureInfo = System.Globalization.CultureInfo.CurrentCulture;
@@ -490,13 +490,13 @@ namespace JalvoTra
                     stream = response.GetResponseStream();
 
                     //get the content type out of the HTTP response header
-                    dump = response.Headers["Content-Type"];
-                    if (theCultureInfo.CompareInfo.IndexOf(dump, "image/jpeg", System.Globalization.CompareOptions.IgnoreCase) >= 0) { fileend = "jpg"; }
-                    if (theCultureInfo.CompareInfo.IndexOf(dump, "application/pdf", System.Globalization.CompareOptions.IgnoreCase) >= 0) { fileend = "pdf"; }
-                    if (theCultureInfo.CompareInfo.IndexOf(dump, "video/x-msvideo", System.Globalization.CompareOptions.IgnoreCase) >= 0) { fileend = "avi"; }
-                    if (theCultureInfo.CompareInfo.IndexOf(dump, "audio/mpeg", System.Globalization.CompareOptions.IgnoreCase) >= 0) { fileend = "mp3"; }
+                    contentType = response.Headers["Content-Type"];
+                    if (theCultureInfo.CompareInfo.IndexOf(contentType, "image/jpeg", System.Globalization.CompareOptions.IgnoreCase) >= 0) { fileend = "jpg"; }
+                    if (theCultureInfo.CompareInfo.IndexOf(contentType, "application/pdf", System.Globalization.CompareOptions.IgnoreCase) >= 0) { fileend = "pdf"; }
+                    if (theCultureInfo.CompareInfo.IndexOf(contentType, "video/x-msvideo", System.Globalization.CompareOptions.IgnoreCase) >= 0) { fileend = "avi"; }
+                    if (theCultureInfo.CompareInfo.IndexOf(contentType, "audio/mpeg", System.Globalization.CompareOptions.IgnoreCase) >= 0) { fileend = "mp3"; }
                     
-                    if (theCultureInfo.CompareInfo.IndexOf(dump, "application/epub+zip", System.Globalization.CompareOptions.IgnoreCase) >= 0)
+                    if (theCultureInfo.CompareInfo.IndexOf(contentType, "application/epub+zip", System.Globalization.CompareOptions.IgnoreCase) >= 0)
                     {
                         fileend = "zip";
                     }
@@ -549,7 +549,7 @@ namespace JalvoTra
                 try
                 {
                     String dump = "";
-                    HttpWebResponse response = client.MakeRequest("", ref dump);
+                    client.MakeRequest("", ref dump);
                 }
                 catch (Exception ex)
                 {
@@ -591,7 +591,6 @@ namespace JalvoTra
         private void performSearch()
         {
             RestClient client;
-            HttpWebResponse response;
             List<String> searchParams = new List<String>();
             String searchString;
             String jsonData = null;
@@ -696,7 +695,7 @@ namespace JalvoTra
 
             try
             {
-                response = client.MakeRequest("", ref jsonData);
+                client.MakeRequest("", ref jsonData);
             }
             catch (Exception ex)
             {
@@ -722,7 +721,7 @@ namespace JalvoTra
 
             if (dataFromServer.content.Length == 0)
             {
-                this.toolStripStatusLabel.Text = String.Format("Suche durchgeführt: 0 Treffer.");
+                this.toolStripStatusLabel.Text = "Suche durchgeführt: 0 Treffer.";
                 return;
             }
             else
@@ -736,11 +735,11 @@ namespace JalvoTra
                     this.dataGridView_search_results[2, i].Value = dataFromServer.content[i].author;
                     this.dataGridView_search_results[3, i].Value = dataFromServer.content[i].publisher;
 
-                    double foo;
+                    double price;
 
-                    if (Double.TryParse(dataFromServer.content[i].priceEurD, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out foo))
+                    if (Double.TryParse(dataFromServer.content[i].priceEurD, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out price))
                     {
-                        this.dataGridView_search_results[4, i].Value = foo.ToString("N2");
+                        this.dataGridView_search_results[4, i].Value = price.ToString("N2");
                     }
                     else
                     {
@@ -761,7 +760,6 @@ namespace JalvoTra
         private JsonDataContainerDetail getTitleDetail(String isbn)
         {
             RestClient client;
-            HttpWebResponse response;
             String jsonData = null;
 
             client = new RestClient();
@@ -771,14 +769,7 @@ namespace JalvoTra
             client.ContentTypeString = "application/json";
             client.Method = HttpVerb.GET;
 
-            try
-            {
-                response = client.MakeRequest("", ref jsonData);
-            }
-            catch (Exception ex)
-            {
-                throw ex;
-            }
+            client.MakeRequest("", ref jsonData);
 
             JsonSerializerSettings jsonSettings = new JsonSerializerSettings();
             jsonSettings.MissingMemberHandling = MissingMemberHandling.Ignore;

@@ -322,7 +322,7 @@ namespace JalvoTra
                     password = passwordString.Equals("") ? "" : Encryption.DecryptStringAES(passwordString, RBSPassword);
                 }
             }
-            catch(Exception e)
+            catch(Exception)
             {
                 // Any exception while reading or decrypting ends up here, and all of them are
                 // shown as a wrong password. A file with fewer than two lines also lands here,
