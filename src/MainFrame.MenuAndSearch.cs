@@ -382,7 +382,7 @@ namespace JalvoTra
                 this.searchParam_searchByISBN = "";
                 this.searchParam_searchByTitle = "";
                 this.searchParam_searchByAuthor = "";
-                this.searchParam_searchByPublisher = ((LinkLabel)sender).Text; ;
+                this.searchParam_searchByPublisher = ((LinkLabel)sender).Text;
                 this.searchParam_searchBySubject = "";
                 this.searchParam_searchBySet = "";
                 this.searchParam_searchByCollection = "";
@@ -405,7 +405,7 @@ namespace JalvoTra
                 this.searchParam_searchByTitle = "";
                 this.searchParam_searchByAuthor = "";
                 this.searchParam_searchByPublisher = "";
-                this.searchParam_searchBySubject = ((LinkLabel)sender).Text; ;
+                this.searchParam_searchBySubject = ((LinkLabel)sender).Text;
                 this.searchParam_searchBySet = "";
                 this.searchParam_searchByCollection = "";
                 this.searchParam_searchByProductForm = "";
@@ -428,7 +428,7 @@ namespace JalvoTra
                 this.searchParam_searchByAuthor = "";
                 this.searchParam_searchByPublisher = "";
                 this.searchParam_searchBySubject = "";
-                this.searchParam_searchBySet = ((LinkLabel)sender).Text; ;
+                this.searchParam_searchBySet = ((LinkLabel)sender).Text;
                 this.searchParam_searchByCollection = "";
                 this.searchParam_searchByProductForm = "";
                 this.searchParam_searchByLanguage = "";
